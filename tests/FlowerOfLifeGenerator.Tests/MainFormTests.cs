@@ -27,11 +27,15 @@ namespace FlowerOfLifeGenerator.Tests
 			PropertyDescriptor descriptor = TypeDescriptor.GetProperties(Settings.Default)[property];
 			object old = descriptor.GetValue(Settings.Default);
 			descriptor.SetValue(Settings.Default, value);
+			typeof(PropertyGrid).GetMethod("OnPropertyValueChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new PropertyValueChangedEventArgs(GridItem(grid, property), old) });
+		}
+
+		private static GridItem GridItem(PropertyGrid grid, string property)
+		{
 			GridItem root = grid.SelectedGridItem;
 			while (root.Parent != null)
 				root = root.Parent;
-			GridItem item = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).Single(i => i.PropertyDescriptor?.Name == property);
-			typeof(PropertyGrid).GetMethod("OnPropertyValueChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new PropertyValueChangedEventArgs(item, old) });
+			return root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).Single(i => i.PropertyDescriptor?.Name == property);
 		}
 
 		[Fact]
@@ -69,6 +73,12 @@ namespace FlowerOfLifeGenerator.Tests
 
 				EditInGrid(form, "Layers", 2);
 				Assert.Equal("Output Size: 220x207", Find<Label>(form, "labelOutputSize").Text);
+
+				// Reset from the grid's context menu rebuilds the flower with the property's default.
+				PropertyGrid grid = Find<PropertyGrid>(form, "propertyGrid");
+				grid.SelectedGridItem = GridItem(grid, "Layers");
+				grid.ContextMenuStrip.Items["menuItemReset"].PerformClick();
+				Assert.Equal("Output Size: 820x727", Find<Label>(form, "labelOutputSize").Text);
 
 				EditInGrid(form, "InvertColors", true);
 				Assert.Equal(Color.Cyan.ToArgb(), Picture(form).GetPixel(3, 3).ToArgb());
