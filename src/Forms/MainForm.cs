@@ -209,8 +209,18 @@ namespace FlowerOfLifeGenerator.Forms
 			}
 
 			// This throws ArgumentException for any extension outside png, gif, jpg, jpeg, bmp and
-			// tiff, and nothing here catches it.
-			ImageFormat format = GetImageFormatFromExtension(Path.GetExtension(path));
+			// tiff, which is shown as an error.
+			ImageFormat format;
+
+			try
+			{
+				format = GetImageFormatFromExtension(Path.GetExtension(path));
+			}
+			catch (ArgumentException ex)
+			{
+				Program.ShowError(ex.Message);
+				return;
+			}
 
 			try
 			{
@@ -381,7 +391,7 @@ namespace FlowerOfLifeGenerator.Forms
 			// When the context bubbles up this condition will be reinforced since it checks the selected GridItem
 			if (propertyGrid.SelectedGridItem != null && propertyGrid.SelectedGridItem.GridItemType != GridItemType.Category)
 			{
-				contextPropGrid.Show(e.Location);
+				contextPropGrid.Show(propertyGrid, e.Location);
 			}
 		}
 
