@@ -161,8 +161,6 @@ namespace FlowerOfLifeGenerator.Forms
 			// Display the output size of the bitmap in a ToolStripLabel.
 			labelOutputSize.Text = $"Output Size: {drawingSize.Width}x{drawingSize.Height}";
 
-			Rectangle bounds = new Rectangle(Point.Empty, drawingSize);
-
 			// The old bitmap is released before the field is replaced, because each update
 			// allocates a new GDI+ bitmap.
 			bitmap?.Dispose();
@@ -171,7 +169,7 @@ namespace FlowerOfLifeGenerator.Forms
 			// Want to prevent looking blurry so positioning is integral
 			using (Graphics graphics = Graphics.FromImage(bitmap))
 			{
-				FlowerRendering.Render(graphics, (PointF)Point.Empty, (SizeF)bounds.Size, flower, Settings.Default.Theme);
+				FlowerRendering.Render(graphics, Point.Empty, drawingSize, flower, Settings.Default.Theme);
 			}
 
 			pictureBox.Image?.Dispose();
